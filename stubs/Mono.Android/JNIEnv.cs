@@ -147,7 +147,11 @@ namespace Android.Runtime {
 
 		internal static IntPtr GetObjectClass (IntPtr jobject) => Ref (31, jobject);
 
-		internal static int GetArrayLength (IntPtr array) => (int) Ref (171, array);
+		internal static int GetArrayLength (IntPtr array)
+		{
+			IntPtr e = Env;
+			return Check (((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 171)) (e, array));
+		}
 
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
 		{
