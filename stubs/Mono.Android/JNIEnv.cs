@@ -153,63 +153,37 @@ namespace Android.Runtime {
 			return Check (((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 171)) (e, array));
 		}
 
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
+		// The Get*Field and Set*Field functions: the instance or class, the field ID (and the value).
+		static T GetField<T> (int index, IntPtr target, IntPtr jfieldID) where T : unmanaged
 		{
 			IntPtr e = Env;
-			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (e, 95)) (e, jobject, jfieldID));
+			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, T>) Fn (e, index)) (e, target, jfieldID));
 		}
 
-		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID)
+		static void SetField<T> (int index, IntPtr jobject, IntPtr jfieldID, T value) where T : unmanaged
 		{
 			IntPtr e = Env;
-			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (e, 96)) (e, jobject, jfieldID)) != 0;
-		}
-
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID)
-		{
-			IntPtr e = Env;
-			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) Fn (e, 100)) (e, jobject, jfieldID));
-		}
-
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID)
-		{
-			IntPtr e = Env;
-			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float>) Fn (e, 102)) (e, jobject, jfieldID));
-		}
-
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID)
-		{
-			IntPtr e = Env;
-			return Check (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) Fn (e, 145)) (e, jclass, jfieldID));
-		}
-
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr value)
-		{
-			IntPtr e = Env;
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>) Fn (e, 104)) (e, jobject, jfieldID, value);
+			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, T, void>) Fn (e, index)) (e, jobject, jfieldID, value);
 			Check ();
 		}
 
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool value)
-		{
-			IntPtr e = Env;
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte, void>) Fn (e, 105)) (e, jobject, jfieldID, value ? (byte) 1 : (byte) 0);
-			Check ();
-		}
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => GetField<IntPtr> (95, jobject, jfieldID);
 
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int value)
-		{
-			IntPtr e = Env;
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) Fn (e, 109)) (e, jobject, jfieldID, value);
-			Check ();
-		}
+		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => GetField<byte> (96, jobject, jfieldID) != 0;
 
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float value)
-		{
-			IntPtr e = Env;
-			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, float, void>) Fn (e, 111)) (e, jobject, jfieldID, value);
-			Check ();
-		}
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => GetField<int> (100, jobject, jfieldID);
+
+		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => GetField<float> (102, jobject, jfieldID);
+
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => GetField<IntPtr> (145, jclass, jfieldID);
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr value) => SetField (104, jobject, jfieldID, value);
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool value) => SetField (105, jobject, jfieldID, value ? (byte) 1 : (byte) 0);
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int value) => SetField (109, jobject, jfieldID, value);
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, float value) => SetField (111, jobject, jfieldID, value);
 
 		// The Call*MethodA functions: the instance or class, the method ID, the arguments.
 		static T Call<T> (int index, IntPtr target, IntPtr jmethod, JValue* parms) where T : unmanaged
