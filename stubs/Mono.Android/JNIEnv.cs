@@ -240,11 +240,11 @@ namespace Android.Runtime {
 			IntPtr jstring = CallObjectMethod (jobject, jmethod);
 			if (jstring == IntPtr.Zero)
 				return null;
-			var text = new string ('\0', Check (((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 164)) (e, jstring)));
+			var text = new char [Check (((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 164)) (e, jstring))];
 			fixed (char* chars = text)
 				((delegate* unmanaged<IntPtr, IntPtr, int, int, char*, void>) Fn (e, 220)) (e, jstring, 0, text.Length, chars);
 			DeleteLocalRef (jstring);
-			return Check (text);
+			return Check (new string (text));
 		}
 
 		// The JNI name (slashes for dots) of a class.
