@@ -36,7 +36,7 @@ namespace Calrofen.UltraPullToRefresh
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null frame is passed to Java as a null reference, so the Java override receives
 			// null instead of a managed error being thrown here.
-			__args [0] = new JniArgumentValue ((frame == null) ? IntPtr.Zero : ((global::Java.Lang.Object) frame).Handle);
+			__args [0] = new JniArgumentValue ((frame == null) ? IntPtr.Zero : frame.Handle);
 			// Dispatches through the Java object's own onRefreshBegin rather than a managed
 			// override, so the subclass the Java side built supplies the body.
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

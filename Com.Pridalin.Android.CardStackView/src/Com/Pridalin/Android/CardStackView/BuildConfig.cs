@@ -8,27 +8,27 @@ namespace Com.Pridalin.Android.CardStackView {
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[global::Android.Runtime.Register ("APPLICATION_ID")]
-		public const  string ApplicationId = (string) "com.pridalin.android.cardstackview";
+		public const  string ApplicationId = "com.pridalin.android.cardstackview";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const  string BuildType = (string) "release";
+		public const  string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const  bool Debug = (bool) false;
+		public const  bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const  string Flavor = (string) "";
+		public const  string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const  int VersionCode = (int) 1;
+		public const  int VersionCode = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.pridalin.android.cardstackview']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const  string VersionName = (string) "1.0.0";
+		public const  string VersionName = "1.0.0";
 		/// <summary>
 		/// Filled by FindClass on the first access to class_ref and reused afterwards.
 		/// </summary>
