@@ -95,8 +95,7 @@ namespace Com.Pridalin.Android.CardStackView {
             try {
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (native_p0);
-                var __rm = Java.Lang.Object.GetObject<StackFrom> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return Java.Lang.Object.GetObject<StackFrom> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }

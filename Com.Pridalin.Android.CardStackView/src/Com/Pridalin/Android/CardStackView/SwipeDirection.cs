@@ -178,8 +178,7 @@ namespace Com.Pridalin.Android.CardStackView {
                 __args [0] = new JValue (value);
                 // The returned list takes over the local reference, so the empty finally block has
                 // nothing to release.
-                global::System.Collections.Generic.IList<SwipeDirection> __ret = global::Android.Runtime.JavaList<SwipeDirection>.FromJniHandle (JNIEnv.CallStaticObjectMethod(class_ref, id_from_I, __args), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                return global::Android.Runtime.JavaList<SwipeDirection>.FromJniHandle (JNIEnv.CallStaticObjectMethod(class_ref, id_from_I, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
             }
         }
@@ -197,8 +196,7 @@ namespace Com.Pridalin.Android.CardStackView {
                 __args [0] = new JValue (native_p0);
                 // The lookup happens in Java; a name with no matching constant raises the Java
                 // exception as a .NET exception before the result is wrapped.
-                var __rm = Java.Lang.Object.GetObject<SwipeDirection> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-                return __rm;
+                return Java.Lang.Object.GetObject<SwipeDirection> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Freed here on success and failure, because the local reference belongs to this
                 // method rather than the Java call.

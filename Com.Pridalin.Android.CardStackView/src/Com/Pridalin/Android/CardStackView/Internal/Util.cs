@@ -96,8 +96,7 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (context);
 				__args [1] = new JValue (dp);
-				float __ret = JNIEnv.CallStaticFloatMethod  (class_ref, id_toPx_Landroid_content_Context_F, __args);
-				return __ret;
+				return JNIEnv.CallStaticFloatMethod  (class_ref, id_toPx_Landroid_content_Context_F, __args);
 			} finally {
 			}
 		}
