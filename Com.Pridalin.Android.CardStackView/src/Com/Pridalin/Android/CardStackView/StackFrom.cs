@@ -85,19 +85,19 @@ namespace Com.Pridalin.Android.CardStackView {
         static IntPtr id_valueOf_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview']/enum[@name='StackFrom']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/StackFrom;", "")]
-        public static unsafe StackFrom ValueOf(string p0)
+        public static unsafe StackFrom ValueOf(string name)
         {
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
                 id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/StackFrom;");
             // The Java string is a local reference the call does not take over, so the finally
             // block must free it even when valueOf throws.
-            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_name = JNIEnv.NewString(name);
             try {
                 JValue* __args = stackalloc JValue [1];
-                __args [0] = new JValue (native_p0);
+                __args [0] = new JValue (native_name);
                 return Java.Lang.Object.GetObject<StackFrom> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
-                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_name);
             }
         }
         static IntPtr id_values;

@@ -185,22 +185,22 @@ namespace Com.Pridalin.Android.CardStackView {
         static IntPtr id_valueOf_Ljava_lang_String_;
         // Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview']/enum[@name='SwipeDirection']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/SwipeDirection;", "")]
-        public static unsafe SwipeDirection ValueOf(string p0)
+        public static unsafe SwipeDirection ValueOf(string name)
         {
             if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
                 id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/SwipeDirection;");
             // Converting to a Java string allocates a local reference that this method owns.
-            IntPtr native_p0 = JNIEnv.NewString(p0);
+            IntPtr native_name = JNIEnv.NewString(name);
             try {
                 JValue* __args = stackalloc JValue [1];
-                __args [0] = new JValue (native_p0);
+                __args [0] = new JValue (native_name);
                 // The lookup happens in Java; a name with no matching constant raises the Java
                 // exception as a .NET exception before the result is wrapped.
                 return Java.Lang.Object.GetObject<SwipeDirection> (JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Freed here on success and failure, because the local reference belongs to this
                 // method rather than the Java call.
-                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_name);
             }
         }
         static IntPtr id_values;

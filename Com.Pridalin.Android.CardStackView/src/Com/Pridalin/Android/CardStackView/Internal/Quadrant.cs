@@ -89,19 +89,19 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 		static IntPtr id_valueOf_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview.internal']/class[@name='Quadrant']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/internal/Quadrant;", "")]
-		public static unsafe global::Com.Pridalin.Android.CardStackView.Internal.Quadrant ValueOf (string p0)
+		public static unsafe global::Com.Pridalin.Android.CardStackView.Internal.Quadrant ValueOf (string name)
 		{
 			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/pridalin/android/cardstackview/internal/Quadrant;");
 			// The .NET string is copied into a new Java string whose local reference is freed in
 			// finally, even if valueOf throws for an unknown name.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_p0);
+				__args [0] = new JValue (native_name);
 				return global::Java.Lang.Object.GetObject<global::Com.Pridalin.Android.CardStackView.Internal.Quadrant> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
