@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Calrofen.UltraPullToRefresh
 {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='']/class[@name='PtrDefaultHandler']"
+	// Metadata.xml XPath class reference: path="/api/package[@name='in.srain.cube.views.ptr']/class[@name='PtrDefaultHandler']"
 	[global::Android.Runtime.RegisterAttribute ("in/srain/cube/views/ptr/PtrDefaultHandler", DoNotGenerateAcw = true)]
 	public abstract class PtrDefaultHandler : global::Java.Lang.Object {
 
@@ -12,7 +12,7 @@ namespace Calrofen.UltraPullToRefresh
 		{
 		}
 
-		// Metadata.xml XPath method reference: path="/api/package[@name='']/class[@name='PtrDefaultHandler']/method[@name='onRefreshBegin' and count(parameter)=1 and parameter[1][@type='in.srain.cube.views.ptr.PtrFrameLayout']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='in.srain.cube.views.ptr']/class[@name='PtrDefaultHandler']/method[@name='onRefreshBegin' and count(parameter)=1 and parameter[1][@type='in.srain.cube.views.ptr.PtrFrameLayout']]"
 		[global::Android.Runtime.RegisterAttribute ("onRefreshBegin", "(Lin/srain/cube/views/ptr/PtrFrameLayout;)V", "GetOnRefreshBegin_Lin_srain_cube_views_ptr_PtrFrameLayout_Handler")]
 		public abstract void OnRefreshBegin (global::Calrofen.UltraPullToRefresh.PtrFrameLayout frame);
 

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Calrofen.UltraPullToRefresh
 {
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='']/class[@name='PtrFrameLayout']"
+	// Metadata.xml XPath class reference: path="/api/package[@name='in.srain.cube.views.ptr']/class[@name='PtrFrameLayout']"
 	[global::Android.Runtime.RegisterAttribute ("in/srain/cube/views/ptr/PtrFrameLayout", DoNotGenerateAcw = true)]
 	public class PtrFrameLayout : global::Java.Lang.Object {
 
@@ -27,7 +27,7 @@ namespace Calrofen.UltraPullToRefresh
 
 		static IntPtr id_ctor_Landroid_content_Context_;
 
-		// Metadata.xml XPath constructor reference: path="/api/package[@name='']/class[@name='PtrFrameLayout']/constructor[@name='PtrFrameLayout' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='in.srain.cube.views.ptr']/class[@name='PtrFrameLayout']/constructor[@name='PtrFrameLayout' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[global::Android.Runtime.RegisterAttribute (".ctor", "(Landroid/content/Context;)V", "")]
 		public unsafe PtrFrameLayout (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
