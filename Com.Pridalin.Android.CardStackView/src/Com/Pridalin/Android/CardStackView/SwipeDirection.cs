@@ -160,12 +160,12 @@ namespace Com.Pridalin.Android.CardStackView {
             get { return typeof (SwipeDirection); }
         }
         internal SwipeDirection(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+        static IntPtr id_from_I;
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview']/enum[@name='SwipeDirection']/method[@name='from' and count(parameter)=1 and parameter[1][@type='int']]"
         /// <summary>
         /// Unlike the preset properties, From returns a typed IList&lt;SwipeDirection&gt;, because
         /// the binding maps its Java List return value to that element type.
         /// </summary>
-        static IntPtr id_from_I;
-        // Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview']/enum[@name='SwipeDirection']/method[@name='from' and count(parameter)=1 and parameter[1][@type='int']]"
         [Register("from", "(I)Ljava/util/List;", "")]
         public static unsafe global::System.Collections.Generic.IList<SwipeDirection> From(int value)
         {

@@ -22,12 +22,12 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 			get { return typeof (Util); }
 		}
 
-		protected Util (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
 		/// <summary>
 		/// Util is used only through static methods here; the protected constructor exists just so
 		/// the runtime can wrap a handle.
 		/// </summary>
+		protected Util (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 		static IntPtr id_getQuadrant_FFFF;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pridalin.android.cardstackview.internal']/class[@name='Util']/method[@name='getQuadrant' and count(parameter)=4 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
 		[Register ("getQuadrant", "(FFFF)Lcom/pridalin/android/cardstackview/internal/Quadrant;", "")]
