@@ -281,7 +281,7 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 		/// FindClass fills this handle on first use and returns it afterwards, so the class is
 		/// looked up by name only once.
 		/// </summary>
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/pridalin/android/cardstackview/internal/CardStackOption", ref java_class_handle);

@@ -118,7 +118,7 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 		static IntPtr lastPoint_jfieldId;
 
 		static IntPtr topIndex_jfieldId;
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/pridalin/android/cardstackview/internal/CardStackState", ref java_class_handle);

@@ -64,7 +64,7 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 				return global::Java.Lang.Object.GetObject<global::Com.Pridalin.Android.CardStackView.Internal.Quadrant> (__ret, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				// The JNI class name uses slashes, not dots; it must match the Java package or

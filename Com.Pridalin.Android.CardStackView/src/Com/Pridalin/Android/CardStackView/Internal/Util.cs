@@ -7,7 +7,7 @@ namespace Com.Pridalin.Android.CardStackView.Internal
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.pridalin.android.cardstackview.internal']/class[@name='Util']"
 	[global::Android.Runtime.Register("com/pridalin/android/cardstackview/internal/Util", DoNotGenerateAcw=true)]
 	public partial class Util : global::Java.Lang.Object {
-		internal static new IntPtr java_class_handle;
+		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/pridalin/android/cardstackview/internal/Util", ref java_class_handle);
